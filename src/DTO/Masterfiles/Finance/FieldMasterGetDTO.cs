@@ -1,0 +1,10 @@
+namespace ValriRex.DTO.Masterfiles.Finance
+{
+    /// <summary>
+    /// Lookup by field id alone.
+    /// </summary>
+    public class FieldMasterGetDTO
+    {
+        public string AcFId { get; set; }
+    }
+}
