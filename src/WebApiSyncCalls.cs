@@ -76,8 +76,7 @@ namespace ValriRex
     }
 
     /// <summary>
-    /// On failure errorMessage stays empty, because this path never copies the response body into
-    /// it.
+    /// Returns false with the response body as errorMessage on a non-success status.
     /// </summary>
     public bool GetSingleRecordAsByteArray(string UrlToUse, ref byte[] record, ref string errorMessage)
     {
@@ -115,7 +114,7 @@ namespace ValriRex
           }
           else
           {
-
+            ErrorMessage = responseAsString;
             retVal = false;
 
           }
