@@ -119,11 +119,9 @@ namespace ApiServer
     /// </summary>
     static JsonNode Select(JsonNode stored, IQueryCollection query)
     {
-      bool Matches(JsonNode item) => query.All(pair =>
-      {
-        var property = (item as JsonObject)?.FirstOrDefault(p => string.Equals(p.Key, pair.Key, StringComparison.OrdinalIgnoreCase));
-        return property?.Key == null || string.Equals(property.Value.Value?.ToString(), pair.Value.ToString(), StringComparison.OrdinalIgnoreCase);
-      });
+      bool Matches(JsonNode item) => !(item is JsonObject properties) || query.All(pair => properties
+        .Where(property => string.Equals(property.Key, pair.Key, StringComparison.OrdinalIgnoreCase))
+        .All(property => string.Equals(property.Value?.ToString(), pair.Value.ToString(), StringComparison.OrdinalIgnoreCase)));
 
       if (stored is JsonArray list)
       {
