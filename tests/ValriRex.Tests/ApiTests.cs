@@ -70,6 +70,9 @@ namespace ValriRex.Tests
             {
                 Assert.Equal("Bearer " + InitCredentials.__token, client.DefaultRequestHeaders.Authorization.ToString());
             }
+#pragma warning disable SYSLIB0014
+            Assert.Single(System.Net.ServicePointManager.ServerCertificateValidationCallback.GetInvocationList());
+#pragma warning restore SYSLIB0014
             var record = default(UserSecDto);
             var error = "";
             Assert.True(new WebApiSyncCalls<UserSecDto>().UpDateSingleRecord("/UserSecs/H1", ref record, ref error, UserSec("CHGFY", "Y")));

@@ -15,8 +15,9 @@ namespace TELTANOR.Web.RestClient.Extensions
     {
         public static HttpClient InitializeForJson(this HttpClient httpClient, string baseUrl)
         {
-            // Adds to a process-wide static callback, so every call appends another handler; the
-            // certificate passes only when there are no SSL policy errors.
+            // The process-wide static callback holds this handler once however many clients are
+            // built; the certificate passes only when there are no SSL policy errors.
+            System.Net.ServicePointManager.ServerCertificateValidationCallback -= ValidateCertificate;
             System.Net.ServicePointManager.ServerCertificateValidationCallback += ValidateCertificate;
             // BaseAddress must be absolute; a relative or empty baseUrl makes the Uri constructor
             // throw.
@@ -31,6 +32,7 @@ namespace TELTANOR.Web.RestClient.Extensions
 
         public static HttpClient InitializeForXml(this HttpClient httpClient, string baseUrl)
         {
+            System.Net.ServicePointManager.ServerCertificateValidationCallback -= ValidateCertificate;
             System.Net.ServicePointManager.ServerCertificateValidationCallback += ValidateCertificate;
             httpClient.BaseAddress = new Uri(baseUrl);
             httpClient.DefaultRequestHeaders.Accept.Clear();
@@ -41,6 +43,7 @@ namespace TELTANOR.Web.RestClient.Extensions
 
         public static HttpClient InitializeForOctet(this HttpClient httpClient, string baseUrl)
         {
+            System.Net.ServicePointManager.ServerCertificateValidationCallback -= ValidateCertificate;
             System.Net.ServicePointManager.ServerCertificateValidationCallback += ValidateCertificate;
             httpClient.BaseAddress = new Uri(baseUrl);
             httpClient.DefaultRequestHeaders.Accept.Clear();
