@@ -192,9 +192,9 @@ namespace ValriRex
       {
         bool retVal = false;
         string ErrorMessage = "";
-        string test1 = ValriRex.WebApiSyncCalls<TReturnData>.GetQueryString(data);
+        string queryString = GetQueryString(data);
         // The "?" is always added, giving a trailing "?" when data has no non-null properties.
-        string addr = _baseUrl + UrlToUse + "?" + test1;
+        string addr = _baseUrl + UrlToUse + "?" + queryString;
         using (var response = await httpClient.GetAsync(addr))
         {
           var responseAsString = await response.Content.ReadAsStringAsync();
@@ -240,8 +240,8 @@ namespace ValriRex
       {
         bool retVal = false;
         string ErrorMessage = "";
-        string test1 = ValriRex.WebApiSyncCalls<TReturnData>.GetQueryString(data);
-        string addr = _baseUrl + UrlToUse + "?" + test1;
+        string queryString = GetQueryString(data);
+        string addr = _baseUrl + UrlToUse + "?" + queryString;
         using (var response = await httpClient.GetAsync(addr))
         {
           var responseAsString = await response.Content.ReadAsStringAsync();
@@ -319,8 +319,8 @@ namespace ValriRex
           throw new Exception("JSON deserialization error!", ex);
         }
 
-        var c = new StringContent(serializedsendData, Encoding.UTF8, "application/json");
-        using (var response = await httpClient.PostAsync(addr, c))
+        var content = new StringContent(serializedsendData, Encoding.UTF8, "application/json");
+        using (var response = await httpClient.PostAsync(addr, content))
         {
           TReturnData ret = default(TReturnData);
           var responseAsString = await response.Content.ReadAsStringAsync();
@@ -366,9 +366,9 @@ namespace ValriRex
           throw new Exception("JSON deserialization error!", ex);
         }
 
-        var c = new StringContent(serializedsendData, Encoding.UTF8, "application/json");
+        var content = new StringContent(serializedsendData, Encoding.UTF8, "application/json");
 
-        using (var response = await httpClient.PutAsync(addr, c))
+        using (var response = await httpClient.PutAsync(addr, content))
         {
           TReturnData ret = default(TReturnData);
           var responseAsString = await response.Content.ReadAsStringAsync();
@@ -415,9 +415,9 @@ namespace ValriRex
           throw new Exception("JSON deserialization error!", ex);
         }
 
-        var c = new StringContent(serializedsendData, Encoding.UTF8, "application/json");
+        var content = new StringContent(serializedsendData, Encoding.UTF8, "application/json");
 
-        using (var response = await httpClient.PutAsync(addr, c))
+        using (var response = await httpClient.PutAsync(addr, content))
         {
           List<TReturnData> ret = new List<TReturnData>();
           var responseAsString = await response.Content.ReadAsStringAsync();
