@@ -30,16 +30,14 @@ namespace ValriRex.UserSecs
         public bool SetProfile2()
         {
             var p = true;
-            var u = _usersec;
-            if (u.Substring(14, 1) == "Y")
+            if (_usersec.Substring(14, 1) == "Y")
             {
-                if (!string.IsNullOrWhiteSpace(u.Substring(15, 5)))
+                if (!string.IsNullOrWhiteSpace(_usersec.Substring(15, 5)))
                 {
                     // Rebuilds the record as 4 + 5 + 51 = 60 characters, dropping anything past
                     // column 59. Because the profile 2 block itself starts at column 15, it is
                     // left in place, so a later call still finds it.
-                    var z = u.Substring(0, 4) + u.Substring(15, 5) + u.Substring(9, 51);
-                    _usersec = z;
+                    _usersec = _usersec.Substring(0, 4) + _usersec.Substring(15, 5) + _usersec.Substring(9, 51);
                 }
                 else
                 {
@@ -60,15 +58,13 @@ namespace ValriRex.UserSecs
         public bool SetProfile3()
         {
             var p = true;
-            var u = _usersec;
-            if (u.Substring(20, 1) == "Y")
+            if (_usersec.Substring(20, 1) == "Y")
             {
-                if (!string.IsNullOrWhiteSpace(u.Substring(21, 5)))
+                if (!string.IsNullOrWhiteSpace(_usersec.Substring(21, 5)))
                 {
                     // Columns 0-3 and 9 onward are kept, so only the active profile block at 4-8
                     // changes.
-                    var z = u.Substring(0, 4) + u.Substring(21, 5) + u.Substring(9, 51);
-                    _usersec = z;
+                    _usersec = _usersec.Substring(0, 4) + _usersec.Substring(21, 5) + _usersec.Substring(9, 51);
                 }
                 else
                 {
@@ -88,8 +84,7 @@ namespace ValriRex.UserSecs
         /// </summary>
         public string ActiveProfile()
         {
-            var u = _usersec;
-            return u.Substring(4, 5);
+            return _usersec.Substring(4, 5);
         }
 
         /// <summary>

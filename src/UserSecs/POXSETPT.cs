@@ -24,10 +24,9 @@ namespace ValriRex.UserSecs
         public bool PoxSetPtTableFilled()
         {
             var p = false;
-            var u = _usersec;
             // Runs after padding, so this is false only when the stored value was all whitespace
             // or empty.
-            if (!string.IsNullOrWhiteSpace(u))
+            if (!string.IsNullOrWhiteSpace(_usersec))
                 p = true;
             return p;
         }
@@ -51,13 +50,13 @@ namespace ValriRex.UserSecs
             var p = false;
             if (PoxSetPtTableFilled())
             {
-                var u = PoxSetPtAll();
+                var table = PoxSetPtAll();
                 var last = 0;
                 // Compares each 4-character slot with the key, for example "2024" against slot 0,
                 // then slot 4, and so on. A key that is not exactly four characters never matches.
                 for (int n = 0; n < 60; n = n + 4)
                 {
-                    if (u.Substring(last, 4) == poTypeYrType)
+                    if (table.Substring(last, 4) == poTypeYrType)
                     {
                         p = true;
                         // Setting n past 60 ends the loop after the first match.
