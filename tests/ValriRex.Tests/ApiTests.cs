@@ -57,7 +57,6 @@ namespace ValriRex.Tests
             return new UserSecDto { UserSecId = id, UserSecParm = parm, OrgFrom = "D", OrgName = "100" };
         }
 
-        // H1
         [Fact]
         public void SignIn_KeepsTokenThatEveryClientCarries()
         {
@@ -75,7 +74,7 @@ namespace ValriRex.Tests
 #pragma warning restore SYSLIB0014
             var record = default(UserSecDto);
             var error = "";
-            Assert.True(new WebApiSyncCalls<UserSecDto>().UpDateSingleRecord("/UserSecs/H1", ref record, ref error, UserSec("CHGFY", "Y")));
+            Assert.True(new WebApiSyncCalls<UserSecDto>().UpDateSingleRecord("/UserSecs/SignIn", ref record, ref error, UserSec("CHGFY", "Y")));
         }
 
         [Fact]
@@ -100,7 +99,7 @@ namespace ValriRex.Tests
             {
                 var record = default(UserSecDto);
                 var error = "";
-                Assert.False(new WebApiSyncCalls<UserSecDto>().GetSingleRecord("/UserSecs/H1", ref record, ref error));
+                Assert.False(new WebApiSyncCalls<UserSecDto>().GetSingleRecord("/UserSecs/SignIn", ref record, ref error));
                 Assert.Equal("A valid bearer token is required.", error);
             }
             finally
@@ -109,17 +108,16 @@ namespace ValriRex.Tests
             }
         }
 
-        // H2
         [Fact]
         public void GetSingleRecord_ReadsStoredRecord()
         {
             var api = new WebApiSyncCalls<UserSecDto>();
             var record = default(UserSecDto);
             var error = "";
-            api.UpDateSingleRecord("/UserSecs/H2/GUIPURCH", ref record, ref error, UserSec("GUIPURCH", "YYNP12015"));
+            api.UpDateSingleRecord("/UserSecs/Read/GUIPURCH", ref record, ref error, UserSec("GUIPURCH", "YYNP12015"));
 
             var read = default(UserSecDto);
-            Assert.True(api.GetSingleRecord("/usersecs/h2/guipurch", ref read, ref error));
+            Assert.True(api.GetSingleRecord("/usersecs/read/guipurch", ref read, ref error));
             Assert.Equal("GUIPURCH", read.UserSecId);
             Assert.Equal("YYNP12015", read.UserSecParm);
             Assert.Equal("100", read.OrgName);
@@ -164,7 +162,6 @@ namespace ValriRex.Tests
             Assert.Equal("JSON deserialization error!", ex.Message);
         }
 
-        // H3
         [Fact]
         public void GetListOfRecords_ReadsEveryPostedRecord()
         {
@@ -172,15 +169,14 @@ namespace ValriRex.Tests
             var record = default(UserSecDto);
             var records = new List<UserSecDto>();
             var error = "";
-            api.AddSingleRecord("/UserSecs/H3", ref record, ref error, UserSec("GUIPURCH", "YYNP"));
-            api.AddSingleRecord("/UserSecs/H3", ref record, ref error, UserSec("CHGFY", "YY1922"));
+            api.AddSingleRecord("/UserSecs/List", ref record, ref error, UserSec("GUIPURCH", "YYNP"));
+            api.AddSingleRecord("/UserSecs/List", ref record, ref error, UserSec("CHGFY", "YY1922"));
 
-            Assert.True(api.GetListOfRecords("/UserSecs/H3", ref records, ref error));
+            Assert.True(api.GetListOfRecords("/UserSecs/List", ref records, ref error));
             Assert.Equal(new[] { "GUIPURCH", "CHGFY" }, records.Select(r => r.UserSecId));
             Assert.Equal("YY1922", records[1].UserSecParm);
         }
 
-        // H4
         [Fact]
         public void Queries_SelectRecordsByRequestParms()
         {
@@ -188,18 +184,18 @@ namespace ValriRex.Tests
             var record = default(UserSecDto);
             var records = new List<UserSecDto>();
             var error = "";
-            api.AddSingleRecord("/UserSecs/H4", ref record, ref error, UserSec("GUIPURCH", "YYNP"));
-            api.AddSingleRecord("/UserSecs/H4", ref record, ref error, UserSec("CHGFY", "YY1922"));
-            api.UpDateSingleRecord("/UserSecs/H4/One", ref record, ref error, UserSec("POCO", "12"));
+            api.AddSingleRecord("/UserSecs/Query", ref record, ref error, UserSec("GUIPURCH", "YYNP"));
+            api.AddSingleRecord("/UserSecs/Query", ref record, ref error, UserSec("CHGFY", "YY1922"));
+            api.UpDateSingleRecord("/UserSecs/Query/One", ref record, ref error, UserSec("POCO", "12"));
 
-            Assert.True(api.GetListFromQuery("/UserSecs/H4", ref records, ref error, new UserSecRequestParmsDto { UserSecId = "chgfy", DiNo = 100 }));
+            Assert.True(api.GetListFromQuery("/UserSecs/Query", ref records, ref error, new UserSecRequestParmsDto { UserSecId = "chgfy", DiNo = 100 }));
             Assert.Equal("YY1922", Assert.Single(records).UserSecParm);
 
-            Assert.True(api.GetRecordFromQuery("/UserSecs/H4/One", ref record, ref error, new UserSecRequestParmsDto { UserSecId = "POCO" }));
+            Assert.True(api.GetRecordFromQuery("/UserSecs/Query/One", ref record, ref error, new UserSecRequestParmsDto { UserSecId = "POCO" }));
             Assert.Equal("12", record.UserSecParm);
 
-            Assert.False(api.GetRecordFromQuery("/UserSecs/H4/One", ref record, ref error, new UserSecRequestParmsDto { UserSecId = "CHGFY" }));
-            Assert.StartsWith("No record at /UserSecs/H4/One matches ?", error);
+            Assert.False(api.GetRecordFromQuery("/UserSecs/Query/One", ref record, ref error, new UserSecRequestParmsDto { UserSecId = "CHGFY" }));
+            Assert.StartsWith("No record at /UserSecs/Query/One matches ?", error);
         }
 
         [Fact]
@@ -210,7 +206,6 @@ namespace ValriRex.Tests
             Assert.Equal("GetAll=True&IncludeDistrictRecs=True&IncludeUserRecs=False&DiNo=0&UserSecId=A+B%26C&UseResolved=False", query);
         }
 
-        // H5
         [Fact]
         public void GetSingleRecordAsByteArray_DownloadsStoredBytes()
         {
@@ -219,13 +214,13 @@ namespace ValriRex.Tests
             var downloaded = default(byte[]);
             var error = "";
             var api = new WebApiSyncCalls<byte[]>();
-            api.UpDateSingleRecord("/Files/H5", ref stored, ref error, file);
+            api.UpDateSingleRecord("/Files/Download", ref stored, ref error, file);
 
-            Assert.True(api.GetSingleRecordAsByteArray("/Files/H5", ref downloaded, ref error));
+            Assert.True(api.GetSingleRecordAsByteArray("/Files/Download", ref downloaded, ref error));
             Assert.Equal(file, downloaded);
         }
 
-        // H6, with a DTO that carries bytes as JSON
+        // With a DTO that carries bytes as JSON
         [Fact]
         public void AddSingleRecord_PostsRecordAndReturnsIt()
         {
@@ -235,13 +230,12 @@ namespace ValriRex.Tests
             var stored = new List<AttachmentsUploadRequestQCCDto>();
             var error = "";
 
-            Assert.True(api.AddSingleRecord("/Attachments/H6", ref returned, ref error, upload));
+            Assert.True(api.AddSingleRecord("/Attachments/Upload", ref returned, ref error, upload));
             Assert.Equal("24-0001", returned.Key);
-            Assert.True(api.GetListOfRecords("/Attachments/H6", ref stored, ref error));
+            Assert.True(api.GetListOfRecords("/Attachments/Upload", ref stored, ref error));
             Assert.Equal(new byte[] { 1, 2, 3 }, Assert.Single(stored).AttachmentFile);
         }
 
-        // H7
         [Fact]
         public void UpDate_ReplacesOneRecordOrTheList()
         {
@@ -250,28 +244,27 @@ namespace ValriRex.Tests
             var records = new List<UserSecDto>();
             var error = "";
 
-            Assert.True(api.UpDateSingleRecord("/UserSecs/H7/CHGFY", ref record, ref error, UserSec("CHGFY", "YY2026")));
+            Assert.True(api.UpDateSingleRecord("/UserSecs/Update/CHGFY", ref record, ref error, UserSec("CHGFY", "YY2026")));
             Assert.Equal("YY2026", record.UserSecParm);
 
-            api.AddSingleRecord("/UserSecs/H7", ref record, ref error, UserSec("CHGFY", "N"));
-            Assert.True(api.UpDateListRecord("/UserSecs/H7", ref records, ref error, new[] { UserSec("CHGFY", "Y"), UserSec("POCO", "1") }));
+            api.AddSingleRecord("/UserSecs/Update", ref record, ref error, UserSec("CHGFY", "N"));
+            Assert.True(api.UpDateListRecord("/UserSecs/Update", ref records, ref error, new[] { UserSec("CHGFY", "Y"), UserSec("POCO", "1") }));
             Assert.Equal(2, records.Count);
-            Assert.True(api.GetListOfRecords("/UserSecs/H7", ref records, ref error));
+            Assert.True(api.GetListOfRecords("/UserSecs/Update", ref records, ref error));
             Assert.Equal(new[] { "Y", "1" }, records.Select(r => r.UserSecParm));
         }
 
-        // H8
         [Fact]
         public void DeleteSingleRecord_RemovesRecord()
         {
             var api = new WebApiSyncCalls<UserSecDto>();
             var record = default(UserSecDto);
             var error = "";
-            api.UpDateSingleRecord("/UserSecs/H8", ref record, ref error, UserSec("CHGFY", "Y"));
+            api.UpDateSingleRecord("/UserSecs/Delete", ref record, ref error, UserSec("CHGFY", "Y"));
 
-            Assert.True(api.DeleteSingleRecord("/UserSecs/H8", ref error));
-            Assert.False(api.GetSingleRecord("/UserSecs/H8", ref record, ref error));
-            Assert.Equal("No record at /UserSecs/H8.", error);
+            Assert.True(api.DeleteSingleRecord("/UserSecs/Delete", ref error));
+            Assert.False(api.GetSingleRecord("/UserSecs/Delete", ref record, ref error));
+            Assert.Equal("No record at /UserSecs/Delete.", error);
         }
     }
 }

@@ -8,7 +8,6 @@ namespace ValriRex.Tests
 {
     public class ExtensionsTests
     {
-        // E1
         [Fact]
         public void Conversions_RoundTripTheApiValueForms()
         {
@@ -86,7 +85,6 @@ namespace ValriRex.Tests
             Assert.Equal("", ((DateTime?)null).TimeToString());
         }
 
-        // E2
         [Fact]
         public void Claims_ReadFirstMatchingClaim()
         {

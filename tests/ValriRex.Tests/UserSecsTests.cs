@@ -19,7 +19,6 @@ namespace ValriRex.Tests
             return new string(chars);
         }
 
-        // U1
         [Fact]
         public void GuiPurch_ReadsFlagsAndSwitchesToProfile2()
         {
@@ -102,7 +101,6 @@ namespace ValriRex.Tests
             Assert.True(profile3.ControlNoUnique());
         }
 
-        // U2
         [Fact]
         public void Poco_SeparatesAccessFromLogging()
         {
@@ -136,7 +134,6 @@ namespace ValriRex.Tests
             Assert.False(poco.pocoDisableReplaceAccounts());
         }
 
-        // U3
         [Fact]
         public void PxSite_FindsZeroFilledSiteInAnySlot()
         {
@@ -178,7 +175,6 @@ namespace ValriRex.Tests
             Assert.False(blank.PoxSetPtFindType("    "));
         }
 
-        // U4
         [Fact]
         public void Poxd_ReadsKeyDatesErrorTypesAndWarning()
         {
@@ -227,7 +223,6 @@ namespace ValriRex.Tests
             Assert.Equal("SEE CONTRACT".PadRight(60), poxCmt.GetValue());
         }
 
-        // U5
         [Fact]
         public void PxEncm_ReadsFieldsAndBlankDefaults()
         {
@@ -280,7 +275,6 @@ namespace ValriRex.Tests
             Assert.True(rqrCtl.ReEvaluateAfterApprove());
         }
 
-        // U6
         [Theory]
         [InlineData("1", true, false)]
         [InlineData("2", false, true)]
